@@ -18,4 +18,13 @@ namespace SmartHopper.Providers.OpenAI
             return new OpenAIProviderSettings(AIProvider<OpenAIProvider>.Instance);
         }
     }
+
+    public sealed class OpenAIProvider : AIProvider<OpenAIProvider>
+    {
+    }
+
+    public class OpenAIProviderSettings(IAIProvider provider) : IAIProviderSettings
+    {
+        public IAIProvider Provider { get; } = provider;
+    }
 }

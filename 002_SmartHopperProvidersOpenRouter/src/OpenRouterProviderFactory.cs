@@ -16,4 +16,13 @@ namespace SmartHopper.Providers.OpenRouter
             return new OpenRouterProviderSettings(AIProvider<OpenRouterProvider>.Instance);
         }
     }
+
+    public sealed class OpenRouterProvider : AIProvider<OpenRouterProvider>
+    {
+    }
+
+    public class OpenRouterProviderSettings(IAIProvider provider) : IAIProviderSettings
+    {
+        public IAIProvider Provider { get; } = provider;
+    }
 }
